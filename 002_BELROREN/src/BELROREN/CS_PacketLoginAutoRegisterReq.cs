@@ -41,7 +41,7 @@ namespace BELROREN {
 
         private static XLua.__Gen_Hotfix_Delegate51 __Hitfix0_set_mac = null;
 
-        private static XLua.__Gen_Hotfix_Delegate1072 deh = null;
+        private static XLua.__Gen_Hotfix_Delegate1072 __Hitfix0_GetExtensionObject = null;
         
         public CS_PacketLoginAutoRegisterReq() {
             this._phone = string.Empty;
@@ -118,7 +118,7 @@ namespace BELROREN {
         /// is true.
         /// </summary>
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
-            if (deh != null) { return deh(__Hitfix_xluaStateTable, createIfMissing); }
+            if (__Hitfix0_GetExtensionObject != null) { return __Hitfix0_GetExtensionObject(__Hitfix_xluaStateTable, createIfMissing); }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
     }
