@@ -29,10 +29,10 @@ public class Car_move : MonoBehaviour
 		{
 			A = 0;
 		}
-		Quaternion quaternion = Quaternion.LookRotation(point[A].position - transform.position);
+		Quaternion targetRotation = Quaternion.LookRotation(point[A].position - transform.position);
 		// Rate 5 is scaled by frame time, so at 60 fps each frame turns about 8% of the remaining
 		// angle.
-		transform.rotation = Quaternion.Slerp(transform.rotation, quaternion, Time.deltaTime * 5);
+		transform.rotation = Quaternion.Slerp(transform.rotation, targetRotation, Time.deltaTime * 5);
 		transform.Translate(Vector3.forward * 2 * Time.deltaTime);
 	}
 	
